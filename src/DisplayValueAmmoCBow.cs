@@ -1,0 +1,19 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class DisplayValueAmmoCBow : MonoBehaviour {
+	private Text text;
+
+	void Start () 
+	{
+		text = GetComponent<Text>();
+	}
+
+	void Update () 
+	{
+		// Shows the current crossbow ammo, finding Player by name every frame.
+		GameObject vol = GameObject.Find ("Player");
+		ScrAttack vole = vol.gameObject.GetComponent<ScrAttack>();
+		text.text = "" + vole.volumeshotcb;
+	}
+}
