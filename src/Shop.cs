@@ -138,9 +138,9 @@ public class Shop : MonoBehaviour {
 	/// </summary>
 	public void TowerGun()
 	{
-		if (stat.scoin >= stat.pricegun && tGun.activeSelf == false)
+		if (stat.scoin >= stat.priceguntower && tGun.activeSelf == false)
 		{
-			stat.scoin -= stat.pricegun;
+			stat.scoin -= stat.priceguntower;
 			tGun.gameObject.SetActive(true);
 		}
 	}

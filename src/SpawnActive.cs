@@ -31,9 +31,9 @@ public class SpawnActive : MonoBehaviour
 		{
 			spawn.enabled = false;
 		}
-		// This branch runs unless both are zero. readynowgame2 keeps one re-enable pending at a
-		// time, and it fires one second later.
-		if (timer.Sec > 0 || scrhp.hp > 0) 
+		// This branch runs only while both are above zero. readynowgame2 keeps one re-enable
+		// pending at a time, and it fires one second later.
+		if (timer.Sec > 0 && scrhp.hp > 0) 
 		{
 			if (readynowgame2 == true) 
 			{

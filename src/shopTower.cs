@@ -62,9 +62,8 @@ public class shopTower : MonoBehaviour
             towersprite[1].gameObject.SetActive(false);
             towersprite[2].gameObject.SetActive(false);
             displaytext.text = lang.words[47];
-            // The displayed price is literal text, not read from stat.pricetower, so the two must
-            // be kept in step by hand. Level 1 shows 2000 and level 2 shows 3000.
-            gold.text = "2000";
+            // The displayed price is read from stat.pricetower, the price that the shop charges.
+            gold.text = "" + stat.pricetower;
             gicon = towersprite[0];
         }
         if (towerlevel.tower == 2)
@@ -73,7 +72,7 @@ public class shopTower : MonoBehaviour
             towersprite[1].gameObject.SetActive(true);
             towersprite[2].gameObject.SetActive(false);
             displaytext.text = lang.words[48];
-            gold.text = "3000";
+            gold.text = "" + stat.pricetower;
             gicon = towersprite[1];
         }
         if (towerlevel.tower == 3)
