@@ -3,6 +3,7 @@
 // leaves the running of them to Host.
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -31,6 +32,17 @@ namespace UnityEngine
             copy.SetActive(source.activeSelf);
             if (original is GameObject) return (T)(object)copy;
             return (T)(object)copy.components.Find(c => c.GetType() == original.GetType());
+        }
+
+        /// <summary>Every component of type T on an active object of the scene.</summary>
+        public static T[] FindObjectsOfType<T>() where T : Object
+        {
+            List<T> found = new List<T>();
+            foreach (GameObject o in Host.scene)
+            {
+                if (o.activeSelf) found.AddRange(o.components.OfType<T>());
+            }
+            return found.ToArray();
         }
     }
 
