@@ -40,9 +40,9 @@ public static class Scene
 
         // The spawner waits disabled until SpawnActive turns it on.
         GameObject spawner = new GameObject("Spawner");
-        spawner.AddComponent<SpawnActive>();
         ScrSpawner scrspawner = spawner.AddComponent<ScrSpawner>();
         scrspawner.enabled = false;
+        spawner.AddComponent<SpawnActive>();
         scrspawner.Enemy = new Transform[8];
         for (int i = 0; i < scrspawner.Enemy.Length; i++)
         {
