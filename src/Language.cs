@@ -457,13 +457,12 @@ public class Language : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// French texts for code 4. Slot 2 has no leading space, unlike slot 3, so any spacing around
-	/// it comes only from this text.
+	/// French texts for code 4.
 	/// </summary>
 	public void langFre (){
 		words [0] = "Cliquez pour démarrer";
 		words [1] = "Meilleur résultat";
-		words [2] = "vague";
+		words [2] = " vague";
 		words [3] = " vagues";
 		words [4] = "Paramètres";
 		words [5] = "Sortie";

@@ -32,7 +32,7 @@ public class SpawnActive : MonoBehaviour
 			spawn.enabled = false;
 		}
 		// This branch runs only while both are above zero. readynowgame2 keeps one re-enable
-		// pending at a time, and it fires one second later.
+		// pending at a time, and it fires one second later if both are still above zero.
 		if (timer.Sec > 0 && scrhp.hp > 0) 
 		{
 			if (readynowgame2 == true) 
@@ -58,7 +58,9 @@ public class SpawnActive : MonoBehaviour
 		yield return new WaitForSeconds(1);
 
 		ScrSpawner spawn = gameObject.GetComponent<ScrSpawner> ();
-		spawn.enabled = true;
+		Timer timer = GameObject.Find ("_Timer").GetComponent<Timer> ();
+		ScrHp scrhp = GameObject.Find ("Wall").GetComponent<ScrHp> ();
+		spawn.enabled = timer.Sec > 0 && scrhp.hp > 0;
 		readynowgame2 = true;
 	}
 }

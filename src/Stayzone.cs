@@ -8,7 +8,7 @@ public class Stayzone : MonoBehaviour {
 		if (coll.gameObject.tag == "Enemy") 
 		{
 			Animator anim = coll.gameObject.GetComponent<Animator> ();
-			int dmg = Random.Range (1, 3);
+			int dmg = Random.Range (1, 4);
 			switch (dmg)
 			{
 			case 1: 

@@ -83,6 +83,8 @@ public class shopTower : MonoBehaviour
             displaytext.text = lang.words[49];
             gicon = towersprite[2];
         }
+        // iconimage is re-fetched from the active level sprite, so the colouring below tints it.
+        iconimage = gicon.gameObject.GetComponent<Image>();
 
         // Buying is only possible below level 3 and when coins reach stat.pricetower.
         if (stat.scoin >= stat.pricetower && towerlevel.tower < 3)

@@ -98,13 +98,13 @@ public class WaveTests : GameTest
     {
         foreach (bool timeup in new[] { true, false })
         {
+            // Half a second before the first lane is ready again, with a re-enable pending.
             Build();
-            Host.Run(1.1F);
+            Host.Run(4.5F);
             if (timeup) timer.Sec = 0;
             else wall.hp = 0;
-            Host.Run(1.5F);
             int spawned = Spawned().Length;
-            Host.Run(8F);
+            Host.Run(9.5F);
             Assert.False(spawner.enabled);
             Assert.Equal(spawned, Spawned().Length);
         }
@@ -153,12 +153,16 @@ public class WaveTests : GameTest
         zone.SendMessage("OnTriggerStay2D", other.AddComponent<Collider2D>());
         zone.SendMessage("OnTriggerStay2D", enemy.AddComponent<Collider2D>());
 
-        AnimatorStateInfo state = enemy.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0);
-        Assert.True(state.IsName("Attack_1") || state.IsName("Attack_2"));
+        Assert.True(Attacks(enemy));
         Assert.Equal("Attacker", enemy.tag);
         Assert.Equal("RunD", other.tag);
-        state = other.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0);
-        Assert.False(state.IsName("Attack_1") || state.IsName("Attack_2"));
+        Assert.False(Attacks(other));
+    }
+
+    static bool Attacks(GameObject enemy)
+    {
+        AnimatorStateInfo state = enemy.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0);
+        return state.IsName("Attack_1") || state.IsName("Attack_2") || state.IsName("Attack_3");
     }
 
     static WA1 Window(int archers, int level)
