@@ -28,7 +28,7 @@ public class Gunshots : MonoBehaviour
 
     void Start()
     {
-        buttonin = gbuy.gameObject.GetComponent<Button>() as Button;
+        buttonin = gbuy.gameObject.GetComponent<Button>();
         iconimage = gicon.gameObject.GetComponent<Image>();
         nexttext = gnexttext.gameObject.GetComponent<Text>();
         icongoldimage = gicongold.gameObject.GetComponent<Image>();

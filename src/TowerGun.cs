@@ -37,7 +37,7 @@ public class TowerGun : MonoBehaviour
     void Start()
     {
 
-        buttonin = gbuy.gameObject.GetComponent<Button>() as Button;
+        buttonin = gbuy.gameObject.GetComponent<Button>();
         displaytext = display.gameObject.GetComponent<Text>();
 
         iconimage = gicon.gameObject.GetComponent<Image>();

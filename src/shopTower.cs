@@ -35,7 +35,7 @@ public class shopTower : MonoBehaviour
     void Start()
     {
 
-        buttonin = gbuy.gameObject.GetComponent<Button>() as Button;
+        buttonin = gbuy.gameObject.GetComponent<Button>();
         displaytext = display.gameObject.GetComponent<Text>();
         iconimage = gicon.gameObject.GetComponent<Image>();
         nexttext = gnexttext.gameObject.GetComponent<Text>();

@@ -31,7 +31,7 @@ public class shopWall : MonoBehaviour
     void Start()
     {
 
-        buttonin = gbuy.gameObject.GetComponent<Button>() as Button;
+        buttonin = gbuy.gameObject.GetComponent<Button>();
         iconimage = gicon.gameObject.GetComponent<Image>();
         nexttext = gnexttext.gameObject.GetComponent<Text>();
         icongoldimage = gicongold.gameObject.GetComponent<Image>();
