@@ -36,10 +36,10 @@ public class Timer : MonoBehaviour {
 			isplaygame = true;
 		}
 
-		// wer runs once at zero. readynowwavetimer is only set back once Sec rises above 1 again.
+		// endwave runs once at zero. readynowwavetimer is only set back once Sec rises above 1 again.
 		if (Sec <= 0 && readynowwavetimer) 
 		{
-			StartCoroutine (wer ());
+			StartCoroutine (endwave ());
 		}
 	}
 
@@ -55,7 +55,7 @@ public class Timer : MonoBehaviour {
 	/// Shows the next-wave view and turns the player off, then after 1.2 s refills the wall to max
 	/// HP.
 	/// </summary>
-	IEnumerator wer()
+	IEnumerator endwave()
 	{
 		readynowwavetimer = false;
 
