@@ -6,13 +6,13 @@ public class DisplayBaseCBow : MonoBehaviour {
 	void Update () 
 	{
 		vol = GameObject.Find ("Player");
-		ScrAttack stat = vol.gameObject.GetComponent<ScrAttack> ();
+		ScrAttack playerattack = vol.gameObject.GetComponent<ScrAttack> ();
 		// g1 follows gun ownership every frame.
-		if (stat.gun == false) 
+		if (playerattack.gun == false) 
 		{
 			g1.gameObject.SetActive(false);
 		}
-		if (stat.gun) 
+		if (playerattack.gun) 
 		{
 			g1.gameObject.SetActive(true);
 		}

@@ -11,10 +11,10 @@ public class DisplayBaseGun : MonoBehaviour {
 	void Update () 
 	{
 		vol = GameObject.Find ("Player");
-		ScrAttack stat = vol.gameObject.GetComponent<ScrAttack> ();
+		ScrAttack playerattack = vol.gameObject.GetComponent<ScrAttack> ();
 		// Only the gun-owned cases set anything; without the gun these objects keep their previous
 		// state.
-		if (stat.gun && stat.cbow) 
+		if (playerattack.gun && playerattack.cbow) 
 		{
 			g1.gameObject.SetActive(true);
 			g2.gameObject.SetActive(true);
@@ -22,7 +22,7 @@ public class DisplayBaseGun : MonoBehaviour {
 			g4.gameObject.SetActive(true);
 			g5.gameObject.SetActive(false);
 		}
-		if (stat.gun && stat.cbow == false) 
+		if (playerattack.gun && playerattack.cbow == false) 
 		{
 			g1.gameObject.SetActive(false);
 			g2.gameObject.SetActive(false);

@@ -12,8 +12,8 @@ public class DisplayValueAmmoCBow : MonoBehaviour {
 	void Update () 
 	{
 		// Shows the current crossbow ammo, finding Player by name every frame.
-		GameObject vol = GameObject.Find ("Player");
-		ScrAttack vole = vol.gameObject.GetComponent<ScrAttack>();
-		text.text = "" + vole.volumeshotcb;
+		GameObject player = GameObject.Find ("Player");
+		ScrAttack playerattack = player.gameObject.GetComponent<ScrAttack>();
+		text.text = "" + playerattack.volumeshotcb;
 	}
 }
