@@ -36,8 +36,8 @@ public class Gunners : MonoBehaviour
     private Text buytext;
 
     // UPGRADED GunMan consts
-    private GameObject gun;
-    private Shop gunstatus;
+    private GameObject gshop;
+    private Shop shop;
 
     private Button buttonin;
 
@@ -58,10 +58,10 @@ public class Gunners : MonoBehaviour
     void Update()
     {
         // UPGRADE GunMan
-        gun = GameObject.Find("_Shop");
+        gshop = GameObject.Find("_Shop");
         // _Shop and _Stat are found by name every frame; Update throws if either object is
         // missing.
-        gunstatus = gun.gameObject.GetComponent<Shop>();
+        shop = gshop.gameObject.GetComponent<Shop>();
         gstat = GameObject.Find("_Stat");
         stat = gstat.gameObject.GetComponent<Stat>();
 
@@ -93,7 +93,7 @@ public class Gunners : MonoBehaviour
         }
 
         // disable buy shotgun
-        if (gunstatus.statusgun == 2)
+        if (shop.statusgun == 2)
         {
             // Checked last, so statusgun 2 greys the entry even when coins cover the price.
             buttonin.interactable = false;

@@ -26,8 +26,8 @@ public class TowerGun : MonoBehaviour
     Text gold;
     Image buyimage;
     Text buytext;
-    GameObject gun;
-    Shop gunstatus;
+    GameObject gshop;
+    Shop shop;
     public GameObject display;
     Text displaytext;
     Button buttonin;
@@ -55,14 +55,14 @@ public class TowerGun : MonoBehaviour
     {
         // The _Shop and _Stat objects are looked up by name each frame and must exist, or the
         // member access that follows throws.
-        gun = GameObject.Find("_Shop");
-        gunstatus = gun.gameObject.GetComponent<Shop>();
+        gshop = GameObject.Find("_Shop");
+        shop = gshop.gameObject.GetComponent<Shop>();
         gstat = GameObject.Find("_Stat");
         stat = gstat.gameObject.GetComponent<Stat>();
 
         // Status 2 is the only state in which buying can be enabled, and then only if the coins
         // reach stat.priceguntower.
-        if (stat.scoin >= stat.priceguntower && gunstatus.statusgun == 2)
+        if (stat.scoin >= stat.priceguntower && shop.statusgun == 2)
         {
             buttonin.interactable = true;
 
@@ -78,7 +78,7 @@ public class TowerGun : MonoBehaviour
         }
         // The complement of the block above, under the same status. For example, 900 coins against
         // a price of 1000 disables the button.
-        if (stat.scoin < stat.priceguntower && gunstatus.statusgun == 2)
+        if (stat.scoin < stat.priceguntower && shop.statusgun == 2)
         {
             buttonin.interactable = false;
 
@@ -94,7 +94,7 @@ public class TowerGun : MonoBehaviour
         }
         // In status 1 the button is always disabled and the text switches to lang.words[32]. Both
         // icons stay at full colour, while the price and buy text are greyed.
-        if (gunstatus.statusgun == 1)
+        if (shop.statusgun == 1)
         {
             buttonin.interactable = false;
 
