@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>Jobs 5 to 7: the HUD counters, the wave labels and the base screen pictures.</summary>
+/// <summary>The HUD counters, the wave labels and the base screen pictures.</summary>
 public class HudTests : GameTest
 {
     static string Shown(Component label) => label.GetComponent<Text>().text;

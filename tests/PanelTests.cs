@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>Job 4: the shop entries show what can be bought.</summary>
+/// <summary>The shop entries show what can be bought.</summary>
 public class PanelTests : GameTest
 {
     static bool Open(Component panel) => Part<Button>(panel, "gbuy").interactable;

@@ -4,7 +4,7 @@ using UnityEngine.Audio;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>Jobs 13 to 20: tower looks, language, settings, camera, weather, sounds, rain, best wave.</summary>
+/// <summary>Tower looks, language, settings, camera, weather, sounds, rain, best wave.</summary>
 public class SceneryTests : GameTest
 {
     [Fact]

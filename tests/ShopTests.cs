@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-/// <summary>Jobs 1 to 3: the shop buttons, through UIShop to Shop.</summary>
+/// <summary>The shop buttons, through UIShop to Shop.</summary>
 public class ShopTests : GameTest
 {
     readonly UIShop buttons;

@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Jobs 8 to 12: the wave timer, the spawner, kill rewards, the attack zone and the tower windows.</summary>
+/// <summary>The wave timer, the spawner, kill rewards, the attack zone and the tower windows.</summary>
 public class WaveTests : GameTest
 {
     static ScrSpawner spawner => Get<ScrSpawner>("Spawner");
